@@ -1,4 +1,4 @@
-namespace solteZa.dorveRioWS {
+namespace solteZa {
     #region COMBranchDetail 
     /// <summary>
     /// Carries every field of one branch record together with the outcome of the lookup that
