@@ -15,13 +15,18 @@ namespace solteZa.dorveRioWS {
     [System.Web.Services.WebServiceBindingAttribute(Name="BankDetailsSoap", Namespace="https://ws.dorverio.com")]
     public class BankDetails : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <summary>
-        /// The proxy is built fresh for each COM call, so this address is used on every request.
+        /// The proxy is built fresh for each COM call, so this address, or the one in the
+        /// DORVERIO_URL environment variable when that is set, is used on every request.
         /// Changing it redirects every operation, because no method here overrides Url.
         /// </summary>
         public BankDetails() {
             // The wrapper classes never change Url or Timeout. Any redirect or timeout change has
             // to be made here or on the instance before its methods are called.
             this.Url = "https://ws.dorverio.com/bankdetails.asmx";
+            string url = System.Environment.GetEnvironmentVariable("DORVERIO_URL");
+            if (!string.IsNullOrEmpty(url)) {
+                this.Url = url;
+            }
         }
         
         /// <remarks/>
