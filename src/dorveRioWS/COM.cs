@@ -681,7 +681,7 @@ namespace solteZa {
                 ws = eService.BranchDetails(sSortcode,sUserName,sGUID,sIPAddress);
                 // Get properties
                     result.ValidationMessage = ws.ValidationMessage;
-                    // About seventy fields are copied one by one with no loop or reflection. A
+                    // All 85 fields are copied one by one with no loop or reflection. A
                     // field added to BranchDetail and ICOMBranchDetail must be added here and in
                     // ValidateAccountGetBranchDetails, or COM callers will see its default.
                     result.IsError = ws.IsError;
